@@ -13,9 +13,10 @@ public class BrokenLegsPlugin : BasePlugin
     private const string VERSION = "1.0.0";
 
     /// <summary>
-    /// Nothing happens here; the loader registering this plugin by its attribute is all it does.
+    /// Applies this assembly's Harmony patches.
     /// </summary>
     public override void Load()
     {
+        new Harmony(GUID).PatchAll();
     }
 }
